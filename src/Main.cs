@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Main : MonoBehaviour {
+
+    public bool wolfRoared;
+
+    public void WolfRoar()
+    {
+        wolfRoared = true;
+    }
+}
