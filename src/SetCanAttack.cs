@@ -2,15 +2,15 @@ using UnityEngine;
 
 public class SetCanAttack : StateMachineBehaviour {
 
-    private Player plyr;
+    private Player player;
 
     private void Awake()
     {
-        plyr = GameObject.FindObjectOfType<Player>();
+        player = GameObject.FindObjectOfType<Player>();
     }
 
     public override void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
     {
-        plyr.canAttack = true;
+        player.canAttack = true;
     }
 }
